@@ -60,29 +60,27 @@ public class AICARM : MonoBehaviour
             }
         }
 
-        // A distance exactly at 13000, 150000, 500000, 1200000 or 2000000 matches no branch and
-        // stops the polling for good.
         if (Cardistance < 13000.0f)
         {
             Invoke("AIMove", 0.51f);
         }
-        else if (Cardistance > 13000.0f && Cardistance < 150000.0f)
+        else if (Cardistance >= 13000.0f && Cardistance < 150000.0f)
         {
             Invoke("AIMove", 0.52f);
         }
-        else if (Cardistance > 150000.0f && Cardistance < 500000.0f)
+        else if (Cardistance >= 150000.0f && Cardistance < 500000.0f)
         {
             Invoke("AIMove", 2.13f);
         }
-        else if (Cardistance > 500000.0f && Cardistance < 1200000.0f)
+        else if (Cardistance >= 500000.0f && Cardistance < 1200000.0f)
         {
             Invoke("AIMove", 4.14f);
         }
-        else if (Cardistance > 1200000.0f && Cardistance < 2000000.0f)
+        else if (Cardistance >= 1200000.0f && Cardistance < 2000000.0f)
         {
             Invoke("AIMove", 6.16f);
         }
-        else if (Cardistance > 2000000.0f)
+        else if (Cardistance >= 2000000.0f)
         {
             Invoke("AIMove", 8.19f);
         }
