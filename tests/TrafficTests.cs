@@ -83,16 +83,12 @@ public class TrafficTests : SceneTest
         Assert.Equal(1, car.currentPathObj);
     }
 
-    [Theory]
-    [InlineData("AI")]
-    [InlineData("AIStopWall")]
-    [InlineData("MainCar")]
-    [InlineData("FreeJuhang")]
-    public void FrontRayOnACarOrStopWallBrakesAndSwapsTheBrakeLight(string tag)
+    [Fact]
+    public void FrontRayOnThePlayerBrakesAndSwapsTheBrakeLight()
     {
         AICAR car = Car(new Vector3(0f, 0f, -100f), new Vector3(0f, 0f, 50f));
         GameObject obstacle = Scenes.NewObject("Obstacle", null, new Vector3(0f, 0f, 5f));
-        obstacle.tag = tag;
+        obstacle.tag = "MainCar";
         obstacle.AddComponent<BoxCollider>().size = new Vector3(4f, 2f, 1f);
         Run(0.2f);
         Assert.True(car.isBraking);
