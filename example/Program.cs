@@ -26,7 +26,7 @@ menu.gameObject.SendMessage("Pu" + button);
 while (SceneManager.operations.Count == 0 || !SceneManager.operations[0].isDone)
 {
     Run(0.1f);
-    Console.WriteLine($"loadingBar2 {menu.loadingBar2.fillAmount:F1}, fade started {menu.FadeScreenAni.enabled}");
+    Console.WriteLine($"loadingBar {menu.loadingBar.fillAmount:F2}, loadingBar2 {menu.loadingBar2.fillAmount:F1}, fade started {menu.FadeScreenAni.enabled}");
 }
 Console.WriteLine($"SceneCheck {PlayerPrefs.GetInt("SceneCheck")}, scene {SceneManager.operations[0].sceneName} (loads asked for: {SceneManager.operations.Count})");
 Console.WriteLine("Android activity calls: " + string.Join(", ", AndroidJavaClass.currentActivity.calls));

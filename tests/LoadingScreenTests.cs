@@ -29,7 +29,7 @@ public class LoadingScreenTests : SceneTest
     }
 
     [Fact]
-    public void ThirdButtonSavesZeroAndStepsTheFirstBarForOneFrame()
+    public void ThirdButtonSavesZeroAndFillsTheFirstBarWhileItLoads()
     {
         PlayerPrefs.SetInt("SceneCheck", 2);
         LoadingScreen menu = Scenes.Menu();
@@ -37,7 +37,8 @@ public class LoadingScreenTests : SceneTest
         menu.gameObject.SendMessage("Pu3");
         Run(2f, 0.5f);
         Assert.Equal(0, PlayerPrefs.GetInt("SceneCheck"));
-        Assert.Equal(0.125f, menu.loadingBar.fillAmount);
+        // The first frame starts the load; each later one adds deltaTime / loadingTime.
+        Assert.Equal(0.375f, menu.loadingBar.fillAmount);
         Assert.Equal("New_first_Scene", Assert.Single(SceneManager.operations).sceneName);
     }
 }

@@ -98,6 +98,12 @@ public class TrafficTests : SceneTest
         Run(0.2f);
         Assert.False(car.isBraking);
         Assert.Same(car.idleBrakeLight, car.brakingMesh.material);
+        // A narrow obstacle in front of the left edge meets only the second ray.
+        obstacle.transform.position = new Vector3(-0.7f, 0f, 5f);
+        obstacle.GetComponent<BoxCollider>().size = new Vector3(0.4f, 2f, 1f);
+        obstacle.SetActive(true);
+        Run(0.2f);
+        Assert.True(car.isBraking);
     }
 
     [Fact]

@@ -27,15 +27,14 @@ public class LoadingScreen : MonoBehaviour {
 
 	void Update () {
 
-        // This runs before the branch below sets Puvar to 6, so the bar gets one frame's step,
-        // e.g. 0.25 per second for a loadingTime of 4.
-        if (Puvar == 3 && loadingBar.fillAmount <= 0.85)
+        // Mode 3's load leaves Puvar at 7, so this bar fills over loadingTime while it loads.
+        if (Puvar == 7 && loadingBar.fillAmount <= 0.85)
         {
             loadingBar.fillAmount += 1 / loadingTime * Time.deltaTime;
         }
 
-		// Each value starts one load, then becomes 6, which matches no branch, so the coroutine
-		// starts only once.
+		// Each value starts one load, then becomes 6 (7 for mode 3), which matches no branch, so
+		// the coroutine starts only once.
 		if (Puvar == 1) {
 			StartCoroutine(DisplayLoadingScreen("MiddleScene_Ginung"));
 			Puvar = 6;
@@ -48,7 +47,7 @@ public class LoadingScreen : MonoBehaviour {
         else if (Puvar == 3)
         {
             StartCoroutine(DisplayLoadingScreen("New_first_Scene"));
-            Puvar = 6;
+            Puvar = 7;
         }
         else if (Puvar == 4)
         {

@@ -452,10 +452,10 @@ public class AICAR : MonoBehaviour
     void Sensors()
     {
         pos = transform.position;
-        // The two rays start at +0.7 and then 0 units to the side with default values, covering
-        // the right edge and the centre of the car front.
+        // The two rays start at +0.7 and -0.7 units to the side with default values, covering
+        // the right and left edges of the car front.
         pos += transform.right * frontSensorSideDistance;
-        pos2 = pos;
+        pos2 = transform.position;
         pos2 += transform.right * frontSensorSideDistance2;
 
 
