@@ -6,7 +6,7 @@ public partial class CarControleScriptAndroid : MonoBehaviour
     public void Start()
     {
         // Slider lookup by type; SliderT must carry a Slider or later use of SliderObj fails.
-        SliderObj = (Slider)SliderT.GetComponent(typeof(Slider));
+        SliderObj = SliderT.GetComponent<Slider>();
         SceneCheckv = PlayerPrefs.GetInt("SceneCheck");
         // PlayerPrefs.GetInt returns 0 when the key is missing, so a fresh install starts as model
         // 0. The same holds for SceneCheck, where 0 matches no branch below and the tag set in the
@@ -28,23 +28,23 @@ public partial class CarControleScriptAndroid : MonoBehaviour
         // Start ran.
         if (SceneCheckv == 4)
         {
-            base.transform.tag = "FreeJuhang";
+            transform.tag = "FreeJuhang";
             TagVar = 0;
         }
         else if (SceneCheckv == 2)
         {
-            base.transform.tag = "MainCar";
+            transform.tag = "MainCar";
             TagVar = 1;
         }
         else if (SceneCheckv == 7)
         {
-            base.transform.tag = "FreeJuhang";
+            transform.tag = "FreeJuhang";
             TagVar = 0;
         }
 
         // The tag is read back rather than SceneCheckv, so a car already tagged in the scene gets
         // the same treatment as one tagged just above.
-        if (base.transform.tag == "FreeJuhang")
+        if (transform.tag == "FreeJuhang")
         {
             Navi2.SetActive(false);
             // Code 7 is a one-shot start at the park spot. Writing 4 back to PlayerPrefs makes
@@ -52,13 +52,13 @@ public partial class CarControleScriptAndroid : MonoBehaviour
             // rest of Start sees 4.
             if (SceneCheckv == 7)
             {
-                base.transform.position = PositionPark.transform.position;
-                base.transform.rotation = PositionPark.transform.rotation;
+                transform.position = PositionPark.transform.position;
+                transform.rotation = PositionPark.transform.rotation;
                 PlayerPrefs.SetInt("SceneCheck", 4);
                 SceneCheckv = PlayerPrefs.GetInt("SceneCheck");
             }
         }
-        else if (base.transform.tag == "MainCar")
+        else if (transform.tag == "MainCar")
         {
             Navi2.SetActive(true);
             // Code 1 is never tagged here, so this only applies when the car was already tagged
@@ -73,8 +73,8 @@ public partial class CarControleScriptAndroid : MonoBehaviour
             // keeps the pose from the scene.
             if (SaveData == 2)
             {
-                base.transform.position = Position_Bus.transform.position;
-                base.transform.rotation = Position_Bus.transform.rotation;
+                transform.position = Position_Bus.transform.position;
+                transform.rotation = Position_Bus.transform.rotation;
             }
         }
 
@@ -113,52 +113,34 @@ public partial class CarControleScriptAndroid : MonoBehaviour
                 FerrariMat.material = FerrariRed;
                 FerrariMat1.material = FerrariRed;
                 FerrariMat2.material = FerrariRed;
-                ((MeshRenderer)carnum[SaveData].GetComponent(typeof(MeshRenderer))).materials[0].color =
-                    (colorButtons[9]).color;
-                ((MeshRenderer)
-                    ((Transform)carnum[SaveData].transform.Find("Door_L")).GetComponent(typeof(MeshRenderer))).materials[
-                        0
-                    ].color = (colorButtons[9]).color;
-                ((MeshRenderer)
-                    ((Transform)carnum[SaveData].transform.Find("Door_R")).GetComponent(typeof(MeshRenderer))).materials[
-                        0
-                    ].color = (colorButtons[9]).color;
+                carnum[SaveData].GetComponent<MeshRenderer>().materials[0].color = colorButtons[9].color;
+                carnum[SaveData].transform.Find("Door_L").GetComponent<MeshRenderer>().materials[0].color =
+                    colorButtons[9].color;
+                carnum[SaveData].transform.Find("Door_R").GetComponent<MeshRenderer>().materials[0].color =
+                    colorButtons[9].color;
             }
             else
             {
                 FerrariMat.material = FerrariWhite;
                 FerrariMat1.material = FerrariWhite;
                 FerrariMat2.material = FerrariWhite;
-                ((MeshRenderer)carnum[SaveData].GetComponent(typeof(MeshRenderer))).materials[0].color =
-                    (colorButtons[SaveData2]).color;
-                ((MeshRenderer)
-                    ((Transform)carnum[SaveData].transform.Find("Door_L")).GetComponent(typeof(MeshRenderer))).materials[
-                        0
-                    ].color = (colorButtons[SaveData2]).color;
-                ((MeshRenderer)
-                    ((Transform)carnum[SaveData].transform.Find("Door_R")).GetComponent(typeof(MeshRenderer))).materials[
-                        0
-                    ].color = (colorButtons[SaveData2]).color;
+                carnum[SaveData].GetComponent<MeshRenderer>().materials[0].color = colorButtons[SaveData2].color;
+                carnum[SaveData].transform.Find("Door_L").GetComponent<MeshRenderer>().materials[0].color =
+                    colorButtons[SaveData2].color;
+                carnum[SaveData].transform.Find("Door_R").GetComponent<MeshRenderer>().materials[0].color =
+                    colorButtons[SaveData2].color;
             }
         }
         else if (SaveData == 11)
         {
-            ((MeshRenderer)
-                    ((Transform)carnum[SaveData].transform.Find("body"))
-                    .GetComponent(typeof(MeshRenderer))).materials[0]
-                .color = (colorButtons[SaveData2]).color;
-            ((MeshRenderer)
-                    ((Transform)carnum[SaveData].transform.Find("LaFeDoorL/Door_L"))
-                    .GetComponent(typeof(MeshRenderer))).materials[1]
-                .color = (colorButtons[SaveData2]).color;
-            ((MeshRenderer)
-                    ((Transform)carnum[SaveData].transform.Find("LaFeDoorR/Door_R"))
-                    .GetComponent(typeof(MeshRenderer))).materials[1]
-                .color = (colorButtons[SaveData2]).color;
-            ((MeshRenderer)
-                    ((Transform)carnum[SaveData].transform.Find("Laferrari_Spoiler"))
-                    .GetComponent(typeof(MeshRenderer))).materials[0]
-                .color = (colorButtons[SaveData2]).color;
+            carnum[SaveData].transform.Find("body").GetComponent<MeshRenderer>().materials[0].color =
+                colorButtons[SaveData2].color;
+            carnum[SaveData].transform.Find("LaFeDoorL/Door_L").GetComponent<MeshRenderer>().materials[1].color =
+                colorButtons[SaveData2].color;
+            carnum[SaveData].transform.Find("LaFeDoorR/Door_R").GetComponent<MeshRenderer>().materials[1].color =
+                colorButtons[SaveData2].color;
+            carnum[SaveData].transform.Find("Laferrari_Spoiler").GetComponent<MeshRenderer>().materials[0].color =
+                colorButtons[SaveData2].color;
             // Only model 11 shows the door and spoiler buttons together.
             LaFerrariDoorBtn.SetActive(true);
             LaFerrariSpoilerBtn.SetActive(true);
@@ -169,8 +151,7 @@ public partial class CarControleScriptAndroid : MonoBehaviour
             LaFerrariSpoilerBtn.SetActive(false);
             FerrariDoorBtn.SetActive(false);
             BugattiSpoilerBtn.SetActive(false);
-            ((MeshRenderer)carnum[SaveData].GetComponent(typeof(MeshRenderer))).materials[0].color =
-                (colorButtons[SaveData2]).color;
+            carnum[SaveData].GetComponent<MeshRenderer>().materials[0].color = colorButtons[SaveData2].color;
             // Lens_flare_RR and Lens_flare_RL are placed again for every model in the handling
             // section below, so the position at the end of Start comes from that section.
             Vector3 localPosition = Lens_flare_RR.transform.localPosition;
@@ -1171,8 +1152,8 @@ public partial class CarControleScriptAndroid : MonoBehaviour
             Lens_flare_FL.transform.localPosition = new Vector3(-0.679f, 0.007f, 1.81f);
             Lens_flare_RL.transform.localPosition = new Vector3(-0.501f, 0.101f, -2.04f);
             Lens_flare_RR.transform.localPosition = new Vector3(0.517f, 0.101f, -2.04f);
-            ((BoxCollider)GetComponent(typeof(BoxCollider))).center = new Vector3(0f, 0.18f, -0.07f);
-            ((BoxCollider)GetComponent(typeof(BoxCollider))).size = new Vector3(1.6f, 1f, 4f);
+            GetComponent<BoxCollider>().center = new Vector3(0f, 0.18f, -0.07f);
+            GetComponent<BoxCollider>().size = new Vector3(1.6f, 1f, 4f);
         }
         else if (SaveData == 1)
         {
@@ -1188,8 +1169,8 @@ public partial class CarControleScriptAndroid : MonoBehaviour
             Lens_flare_FL.transform.localPosition = new Vector3(-0.679f, 0.206f, 1.964f);
             Lens_flare_RL.transform.localPosition = new Vector3(-0.808f, -0.143f, -2.689f);
             Lens_flare_RR.transform.localPosition = new Vector3(0.77f, -0.141f, -2.73f);
-            ((BoxCollider)GetComponent(typeof(BoxCollider))).center = new Vector3(0f, 0.16f, -0.24f);
-            ((BoxCollider)GetComponent(typeof(BoxCollider))).size = new Vector3(1.6f, 1f, 4.75f);
+            GetComponent<BoxCollider>().center = new Vector3(0f, 0.16f, -0.24f);
+            GetComponent<BoxCollider>().size = new Vector3(1.6f, 1f, 4.75f);
         }
         else if (SaveData == 2)
         {
@@ -1208,8 +1189,8 @@ public partial class CarControleScriptAndroid : MonoBehaviour
             Lens_flare_FL.transform.localPosition = new Vector3(-1.123f, 0.14f, 2.389f);
             Lens_flare_RL.transform.localPosition = new Vector3(-0.787f, 0.544f, -8.225f);
             Lens_flare_RR.transform.localPosition = new Vector3(0.793f, 0.544f, -8.265f);
-            ((BoxCollider)GetComponent(typeof(BoxCollider))).center = new Vector3(0f, 0.88f, -2.88f);
-            ((BoxCollider)GetComponent(typeof(BoxCollider))).size = new Vector3(2.5f, 2.54f, 10.7f);
+            GetComponent<BoxCollider>().center = new Vector3(0f, 0.88f, -2.88f);
+            GetComponent<BoxCollider>().size = new Vector3(2.5f, 2.54f, 10.7f);
         }
         else if (SaveData == 3)
         {
@@ -1227,8 +1208,8 @@ public partial class CarControleScriptAndroid : MonoBehaviour
             Lens_flare_FL.transform.localPosition = new Vector3(-0.786f, -0.06f, 2.062f);
             Lens_flare_RL.transform.localPosition = new Vector3(-0.635f, -0.005f, -1.992f);
             Lens_flare_RR.transform.localPosition = new Vector3(0.639f, -0.005f, -1.996f);
-            ((BoxCollider)GetComponent(typeof(BoxCollider))).center = new Vector3(0f, 0.03f, 0.13f);
-            ((BoxCollider)GetComponent(typeof(BoxCollider))).size = new Vector3(1.87f, 0.82f, 4.12f);
+            GetComponent<BoxCollider>().center = new Vector3(0f, 0.03f, 0.13f);
+            GetComponent<BoxCollider>().size = new Vector3(1.87f, 0.82f, 4.12f);
         }
         else if (SaveData == 4)
         {
@@ -1244,8 +1225,8 @@ public partial class CarControleScriptAndroid : MonoBehaviour
             Lens_flare_FL.transform.localPosition = new Vector3(-0.679f, 0.07f, 1.27f);
             Lens_flare_RL.transform.localPosition = new Vector3(-0.501f, 0.23f, -1.6f);
             Lens_flare_RR.transform.localPosition = new Vector3(0.517f, 0.23f, -1.6f);
-            ((BoxCollider)GetComponent(typeof(BoxCollider))).center = new Vector3(0f, 0.03f, 0f);
-            ((BoxCollider)GetComponent(typeof(BoxCollider))).size = new Vector3(1.6f, 1f, 3.37f);
+            GetComponent<BoxCollider>().center = new Vector3(0f, 0.03f, 0f);
+            GetComponent<BoxCollider>().size = new Vector3(1.6f, 1f, 3.37f);
         }
         else if (SaveData == 5)
         {
@@ -1261,8 +1242,8 @@ public partial class CarControleScriptAndroid : MonoBehaviour
             Lens_flare_FL.transform.localPosition = new Vector3(-0.679f, -0.145f, 1.964f);
             Lens_flare_RL.transform.localPosition = new Vector3(-0.61f, 0.042f, -1.94f);
             Lens_flare_RR.transform.localPosition = new Vector3(0.63f, 0.042f, -1.94f);
-            ((BoxCollider)GetComponent(typeof(BoxCollider))).center = new Vector3(0f, 0.03f, 0f);
-            ((BoxCollider)GetComponent(typeof(BoxCollider))).size = new Vector3(1.6f, 0.67f, 4.3f);
+            GetComponent<BoxCollider>().center = new Vector3(0f, 0.03f, 0f);
+            GetComponent<BoxCollider>().size = new Vector3(1.6f, 0.67f, 4.3f);
         }
         else if (SaveData == 6)
         {
@@ -1278,8 +1259,8 @@ public partial class CarControleScriptAndroid : MonoBehaviour
             Lens_flare_FL.transform.localPosition = new Vector3(-0.885f, 0.092f, 2.318f);
             Lens_flare_RL.transform.localPosition = new Vector3(-0.806f, 0.319f, -2.283f);
             Lens_flare_RR.transform.localPosition = new Vector3(0.743f, 0.319f, -2.297f);
-            ((BoxCollider)GetComponent(typeof(BoxCollider))).center = new Vector3(0f, 0.03f, 0f);
-            ((BoxCollider)GetComponent(typeof(BoxCollider))).size = new Vector3(1.82f, 1.07f, 5f);
+            GetComponent<BoxCollider>().center = new Vector3(0f, 0.03f, 0f);
+            GetComponent<BoxCollider>().size = new Vector3(1.82f, 1.07f, 5f);
         }
         else if (SaveData == 7)
         {
@@ -1297,8 +1278,8 @@ public partial class CarControleScriptAndroid : MonoBehaviour
             Lens_flare_FL.transform.localPosition = new Vector3(-0.679f, -0.145f, 1.964f);
             Lens_flare_RL.transform.localPosition = new Vector3(-0.624f, -0.049f, -2.055f);
             Lens_flare_RR.transform.localPosition = new Vector3(0.616f, -0.049f, -2.055f);
-            ((BoxCollider)GetComponent(typeof(BoxCollider))).center = new Vector3(0f, 0.03f, 0f);
-            ((BoxCollider)GetComponent(typeof(BoxCollider))).size = new Vector3(1.6f, 0.67f, 4.3f);
+            GetComponent<BoxCollider>().center = new Vector3(0f, 0.03f, 0f);
+            GetComponent<BoxCollider>().size = new Vector3(1.6f, 0.67f, 4.3f);
         }
         else if (SaveData == 9)
         {
@@ -1314,8 +1295,8 @@ public partial class CarControleScriptAndroid : MonoBehaviour
             Lens_flare_FL.transform.localPosition = new Vector3(-0.686f, 0.025f, 1.929f);
             Lens_flare_RL.transform.localPosition = new Vector3(-0.592f, 0.17f, -2.092f);
             Lens_flare_RR.transform.localPosition = new Vector3(0.606f, 0.17f, -2.092f);
-            ((BoxCollider)GetComponent(typeof(BoxCollider))).center = new Vector3(0f, 0.15f, 0f);
-            ((BoxCollider)GetComponent(typeof(BoxCollider))).size = new Vector3(1.58f, 1f, 4.29f);
+            GetComponent<BoxCollider>().center = new Vector3(0f, 0.15f, 0f);
+            GetComponent<BoxCollider>().size = new Vector3(1.58f, 1f, 4.29f);
         }
         else if (SaveData == 10)
         {
@@ -1331,8 +1312,8 @@ public partial class CarControleScriptAndroid : MonoBehaviour
             Lens_flare_FL.transform.localPosition = new Vector3(-0.704f, -0.08f, 2.04f);
             Lens_flare_RL.transform.localPosition = new Vector3(-0.746f, 0.132f, -2.037f);
             Lens_flare_RR.transform.localPosition = new Vector3(0.756f, 0.132f, -2.039f);
-            ((BoxCollider)GetComponent(typeof(BoxCollider))).center = new Vector3(0f, 0.03f, 0.14f);
-            ((BoxCollider)GetComponent(typeof(BoxCollider))).size = new Vector3(1.89f, 0.85f, 4.2f);
+            GetComponent<BoxCollider>().center = new Vector3(0f, 0.03f, 0.14f);
+            GetComponent<BoxCollider>().size = new Vector3(1.89f, 0.85f, 4.2f);
         }
         else if (SaveData == 11)
         {
@@ -1348,8 +1329,8 @@ public partial class CarControleScriptAndroid : MonoBehaviour
             Lens_flare_FL.transform.localPosition = new Vector3(-0.704f, -0.08f, 2.04f);
             Lens_flare_RL.transform.localPosition = new Vector3(-0.666f, 0.094f, -2.065f);
             Lens_flare_RR.transform.localPosition = new Vector3(0.681f, 0.094f, -2.065f);
-            ((BoxCollider)GetComponent(typeof(BoxCollider))).center = new Vector3(0f, 0.03f, 0.14f);
-            ((BoxCollider)GetComponent(typeof(BoxCollider))).size = new Vector3(1.89f, 0.85f, 4.2f);
+            GetComponent<BoxCollider>().center = new Vector3(0f, 0.03f, 0.14f);
+            GetComponent<BoxCollider>().size = new Vector3(1.89f, 0.85f, 4.2f);
         }
         else
         {
@@ -1365,31 +1346,23 @@ public partial class CarControleScriptAndroid : MonoBehaviour
             Lens_flare_FL.transform.localPosition = new Vector3(-0.565f, -0.248f, 1.96f);
             Lens_flare_RL.transform.localPosition = new Vector3(-0.495f, -0.057f, -1.881f);
             Lens_flare_RR.transform.localPosition = new Vector3(0.523f, -0.057f, -1.881f);
-            ((BoxCollider)GetComponent(typeof(BoxCollider))).center = new Vector3(0f, -0.03f, 0.1f);
-            ((BoxCollider)GetComponent(typeof(BoxCollider))).size = new Vector3(1.6f, 1f, 3.99f);
+            GetComponent<BoxCollider>().center = new Vector3(0f, -0.03f, 0.1f);
+            GetComponent<BoxCollider>().size = new Vector3(1.6f, 1f, 3.99f);
         }
 
         // The rear-light materials are fetched for bodies 0 to 9 whatever model is selected,
         // except body 3, which is skipped. The other bodies are inactive unless chosen, but
         // Transform.Find still finds inactive children, so each of these bodies needs a BackLight
         // child with a MeshRenderer.
-        CarMaterial_0 = ((MeshRenderer)
-            ((Transform)carnum[0].transform.Find("BackLight")).GetComponent(typeof(MeshRenderer))).materials[0];
-        CarMaterial_1 = ((MeshRenderer)
-            ((Transform)carnum[1].transform.Find("BackLight")).GetComponent(typeof(MeshRenderer))).materials[0];
-        CarMaterial_2 = ((MeshRenderer)
-            ((Transform)carnum[2].transform.Find("BackLight")).GetComponent(typeof(MeshRenderer))).materials[0];
-        CarMaterial_4 = ((MeshRenderer)
-            ((Transform)carnum[4].transform.Find("BackLight")).GetComponent(typeof(MeshRenderer))).materials[0];
-        CarMaterial_5 = ((MeshRenderer)
-            ((Transform)carnum[5].transform.Find("BackLight")).GetComponent(typeof(MeshRenderer))).materials[0];
-        CarMaterial_6 = ((MeshRenderer)
-            ((Transform)carnum[6].transform.Find("BackLight")).GetComponent(typeof(MeshRenderer))).materials[0];
-        CarMaterial_7 = ((MeshRenderer)
-            ((Transform)carnum[7].transform.Find("BackLight")).GetComponent(typeof(MeshRenderer))).materials[0];
+        CarMaterial_0 = carnum[0].transform.Find("BackLight").GetComponent<MeshRenderer>().materials[0];
+        CarMaterial_1 = carnum[1].transform.Find("BackLight").GetComponent<MeshRenderer>().materials[0];
+        CarMaterial_2 = carnum[2].transform.Find("BackLight").GetComponent<MeshRenderer>().materials[0];
+        CarMaterial_4 = carnum[4].transform.Find("BackLight").GetComponent<MeshRenderer>().materials[0];
+        CarMaterial_5 = carnum[5].transform.Find("BackLight").GetComponent<MeshRenderer>().materials[0];
+        CarMaterial_6 = carnum[6].transform.Find("BackLight").GetComponent<MeshRenderer>().materials[0];
+        CarMaterial_7 = carnum[7].transform.Find("BackLight").GetComponent<MeshRenderer>().materials[0];
         // Body 8 has no BackLight child, and its light is slot 1 of the root renderer's materials.
-        CarMaterial_8 = ((MeshRenderer)(carnum[8].GetComponent(typeof(MeshRenderer)))).materials[1];
-        CarMaterial_9 = ((MeshRenderer)
-            ((Transform)carnum[9].transform.Find("BackLight")).GetComponent(typeof(MeshRenderer))).materials[0];
+        CarMaterial_8 = carnum[8].GetComponent<MeshRenderer>().materials[1];
+        CarMaterial_9 = carnum[9].transform.Find("BackLight").GetComponent<MeshRenderer>().materials[0];
     }
 }
