@@ -29,7 +29,7 @@ public class BugattiSpoiler : MonoBehaviour
             DoorChk = 1;
             DoorTimeChk = 0;
             Invoke("DoorTime", 2.0f);
-            Doorobject.GetComponent<Image>().sprite = Dooron;
+            Doorobject.sprite = Dooron;
             anim.Play("Bugatti_spoiler_up");
         }
         else if (DoorChk == 1 && DoorTimeChk == 1)
@@ -37,7 +37,7 @@ public class BugattiSpoiler : MonoBehaviour
             DoorChk = 0;
             DoorTimeChk = 0;
             Invoke("DoorTime", 2.0f);
-            Doorobject.GetComponent<Image>().sprite = Dooroff;
+            Doorobject.sprite = Dooroff;
             anim.Play("Bugatti_spoiler_down");
         }
     }

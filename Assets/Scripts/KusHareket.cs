@@ -9,10 +9,10 @@ public class KusHareket:MonoBehaviour {
 	// Use this for initialization
 	public void Start () {
 		//wheelcontroleri bul componentine göre wheelcontroleri direksiyon olarak bul
-        direksiyon = (Direksiyon)GameObject.Find("WheelControler").GetComponent("Direksiyon");
+        direksiyon = GameObject.Find("WheelControler").GetComponent<Direksiyon>();
         // Either lookup may give null; Update uses the desktop wheel only when it exists and is
         // enabled, otherwise the Android one.
-        direksiyonAndroid = (DireksiyonAndroid)GameObject.Find("WheelControler").GetComponent("DireksiyonAndroid");
+        direksiyonAndroid = GameObject.Find("WheelControler").GetComponent<DireksiyonAndroid>();
 	}
 	
 	// Update is called once per frame

@@ -28,7 +28,7 @@ public class UturnLinecolliderIlban_1 : MonoBehaviour
 	{
 		
 		// Illegal only with left signal off and green on.
-		if ((!C_Left.activeInHierarchy && H_Green.activeInHierarchy))
+		if (!C_Left.activeInHierarchy && H_Green.activeInHierarchy)
 		{
 			// Penalty applies one second later; each qualifying entry schedules its own deduction.
 			Invoke ("UturnGam", 1.0f);

@@ -88,11 +88,6 @@ namespace UnityEngine
             return components.FirstOrDefault(type.IsInstanceOfType);
         }
 
-        public Component GetComponent(string type)
-        {
-            return components.FirstOrDefault(c => c.GetType().Name == type);
-        }
-
         public void SendMessage(string methodName, object value = null)
         {
             SendMessage(methodName, value, enabledOnly: false);
@@ -122,11 +117,6 @@ namespace UnityEngine
         public T GetComponent<T>()
         {
             return gameObject.GetComponent<T>();
-        }
-
-        public Component GetComponent(Type type)
-        {
-            return gameObject.GetComponent(type);
         }
     }
 
