@@ -48,7 +48,7 @@ public class AICarOnOff : MonoBehaviour
 
         // The car faces its current waypoint after each step, so it travels straight at 4 units
         // per second between waypoints.
-        AICarBody.transform.LookAt(path2[currentPathObj].transform.position);
+        AICarBody.transform.LookAt(path2[currentPathObj].position);
     }
 
     void GetSteer()
@@ -74,7 +74,7 @@ public class AICarOnOff : MonoBehaviour
         path2 = new List<Transform>();
         for (int i = 0; i < pathTransforms.Length; i++)
         {
-            if (pathTransforms[i] != pathGroup2.transform)
+            if (pathTransforms[i] != pathGroup2)
             {
                 path2.Add(pathTransforms[i]);
             }
