@@ -5,8 +5,8 @@ public class SceneJuhang : MonoBehaviour
     // The driving-test score; each fault takes its points off.
     public int Jumsu = 100;
 
-    public void Gamjum(int gam)
+    public void Gamjum(int points)
     {
-        Jumsu -= gam;
+        Jumsu -= points;
     }
 }
